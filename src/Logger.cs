@@ -97,9 +97,9 @@ public class Logger
         }
 
         // A lone string argument binds to the format overload rather than the object one, so with
-        // no args the text is returned untouched; braces in a plain message never reach
-        // String.Format.
-        if (args.Length == 0)
+        // no args (or a literal null, which binds as a null array) the text is returned untouched;
+        // braces in a plain message never reach String.Format.
+        if (args == null || args.Length == 0)
         {
             return format; // Only format
         }

@@ -47,10 +47,11 @@ public class LoggerTests
     [Fact]
     public void FormatRules()
     {
-        Assert.Equal("Log: {0} {x}\nLog: \n", Capture(() =>
+        Assert.Equal("Log: {0} {x}\nLog: \nLog: a\n", Capture(() =>
         {
             Logger.Log("{0} {x}");
             Logger.Log(null, 1);
+            Logger.Log("a", null);
         }));
         Assert.Throws<FormatException>(() => Capture(() => Logger.Log("{1}", 1)));
     }
